@@ -25,7 +25,21 @@ namespace APIViewer.Tests
     public FormMainTests()
     {
       form.Show();
-      Application.DoEvents();
+      WaitActive();
+    }
+
+    /// <summary>
+    /// Keys sent with SendKeys reach only the active window, which the window manager activates
+    /// a little after a window shows or a dialog over it closes.
+    /// </summary>
+    private void WaitActive()
+    {
+      form.Activate();
+      for (int i = 0; i < 500 && Form.ActiveForm != form; i++)
+      {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(10);
+      }
     }
 
     public void Dispose()
@@ -56,7 +70,7 @@ namespace APIViewer.Tests
     {
       ComboBox search = Field<ComboBox>("cmbSearch");
       search.Text = text;
-      form.Activate();
+      WaitActive();
       search.Focus();
       SendKeys.SendWait("{ENTER}");
       Application.DoEvents();
@@ -86,6 +100,7 @@ namespace APIViewer.Tests
     private void Click(string text)
     {
       ToolStripItem item = RibbonItems().First(i => i.Text == text);
+      WaitActive();
       if (item is ToolStripSplitButton)
         ((ToolStripSplitButton)item).PerformButtonClick();
       else
@@ -301,6 +316,9 @@ namespace APIViewer.Tests
       Assert.True(x64.Checked);
       Assert.True(ifWin64.Checked);
       Assert.False(x86.Checked);
+      ClickBox("cbx64");
+      Assert.True(x86.Checked);
+      Assert.False(ifWin64.Checked);
 
       ClickBox("cbxPrivate");
       Assert.False(Field<CheckBox>("cbxPublic").Checked);
@@ -384,9 +402,11 @@ namespace APIViewer.Tests
     [Fact]
     public void ExitRemovesTrayIconAndClosesWindow()
     {
-      NotifyIcon tray = Field<NotifyIcon>("notifyIcon1");
+      bool trayRemoved = false, removedBeforeClosing = false;
+      Field<NotifyIcon>("notifyIcon1").Disposed += (s, e) => trayRemoved = true;
+      form.FormClosing += (s, e) => removedBeforeClosing = trayRemoved;
       Click("E&xit");
-      Assert.False(tray.Visible);
+      Assert.True(removedBeforeClosing);
       Assert.True(form.IsDisposed);
     }
 
