@@ -80,10 +80,44 @@ namespace DevComponents.DotNetBar.Controls
     }
   }
 
+  /// <summary>
+  /// A list view that draws its own rows: each cell in its row, under its column header.
+  /// </summary>
   public class ListViewEx : ListView
   {
     public ItemStyle Border { get; } = new ItemStyle();
     public Color DisabledBackColor { get; set; }
+
+    public ListViewEx()
+    {
+      OwnerDraw = true;
+    }
+
+    protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
+    {
+      e.DrawDefault = true;
+      base.OnDrawColumnHeader(e);
+    }
+
+    protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
+    {
+      // Placed from the row, not from e.Bounds: Mono's ListViewItem.Clone leaves a copy's sub-items with the original row.
+      Rectangle row = e.Item.Bounds;
+      int left = row.Left;
+      for (int i = 0; i < e.ColumnIndex; i++)
+      {
+        left += Columns[i].Width;
+      }
+      Rectangle cell = new Rectangle(left, row.Top, Columns[e.ColumnIndex].Width, row.Height);
+      bool highlighted = e.Item.Selected && (FullRowSelect || e.ColumnIndex == 0);
+      using (Brush brush = new SolidBrush(highlighted ? SystemColors.Highlight : e.Item.BackColor))
+      {
+        e.Graphics.FillRectangle(brush, cell);
+      }
+      TextRenderer.DrawText(e.Graphics, e.SubItem.Text, e.Item.Font, cell, highlighted ? SystemColors.HighlightText : e.Item.ForeColor,
+        TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+      base.OnDrawSubItem(e);
+    }
   }
 
   public class RichTextBoxEx : RichTextBox
