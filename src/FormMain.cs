@@ -35,10 +35,11 @@ namespace APIViewer
     WindowsAPIDbHelper ApiDB;
 
     /// <summary>
-    /// Set false whenever a row is added to the export list, and true after a successful clipboard
-    /// export or a confirmed clear; btnClear_Click asks before clearing only while it is false.
+    /// True while the export list holds nothing unexported: set false whenever a row is added to
+    /// it, and true after a successful clipboard export or a confirmed clear; btnClear_Click asks
+    /// before clearing only while it is false.
     /// </summary>
-    private bool isExported;
+    private bool isExported = true;
     private string username = null;
     private string errormsg = null;
     private DateTime expires;
@@ -807,7 +808,7 @@ namespace APIViewer
         if (cbx64.Checked)
         {
           if (api.VBPtrSafe != null && api.VBPtrSafe.Length > 0)
-            exportContent.Append(api.VBPtrSafe + "\r\n");
+            exportContent.Append(publictag + api.VBPtrSafe + "\r\n");
         }
         if (cbxIfWin64.Checked)
           exportContent.Append("#Else\r\n");
@@ -819,7 +820,8 @@ namespace APIViewer
             if (api.VBPtrSafeWin32 != null && api.VBPtrSafeWin32.Length > 0)
             {
               exportContent.Append(publictag + api.VBPtrSafeWin32 + "\r\n");
-              exportContent.Append(api.VBType.Replace("Type", "'" + publictag + "Type ") + "\r\n");
+              // A Type spans several lines, so each of its lines is commented out.
+              exportContent.Append("'" + publictag + api.VBType.Replace("\r\n", "\r\n'") + "\r\n");
             }
             else
               exportContent.Append(publictag + api.VBType + "\r\n");
@@ -914,7 +916,7 @@ namespace APIViewer
           if (cbx64.Checked)
           {
             if (api.VBPtrSafe != null && api.VBPtrSafe.Length > 0)
-              exportType64Str.Append(api.VBPtrSafe + "\r\n");
+              exportType64Str.Append(publictag + api.VBPtrSafe + "\r\n");
           }
           if (cbx86.Checked)
           {
@@ -923,7 +925,7 @@ namespace APIViewer
               if (api.VBPtrSafeWin32 != null && api.VBPtrSafeWin32.Length > 0)
               {
                 exportType86Str.Append(publictag + api.VBPtrSafeWin32 + "\r\n");
-                exportType86Str.Append(api.VBType.Replace("Type", "'" + publictag + "Type ") + "\r\n");
+                exportType86Str.Append("'" + publictag + api.VBType.Replace("\r\n", "\r\n'") + "\r\n");
               }
               else
                 exportType86Str.Append(publictag + api.VBType + "\r\n");

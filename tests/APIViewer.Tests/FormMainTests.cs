@@ -274,6 +274,16 @@ namespace APIViewer.Tests
       Field<ListView>("lvxExport").Items[0].Selected = false;
       Select("lvxExport", 0);
       Assert.Equal(x86.Replace("Public", "Private") + sample, Preview);
+
+      // A type: Private in both branches, and every line of the commented x86 Type block commented.
+      ClickBox("cbx64");
+      ClickBox("cbxType");
+      Search("msg");
+      AddToExport(0);
+      APIType msg = (APIType)Field<ListView>("lvxExport").Items[1].Tag;
+      Select("lvxExport", 1);
+      Assert.Equal("#If Win64\nPrivate " + msg.VBPtrSafe.Replace("\r\n", "\n") + "\n#Else\nPrivate " + msg.VBPtrSafeWin32.Replace("\r\n", "\n") + "\n"
+        + "'Private Type MSG\n'    hwnd As Long\n'    message As Long\n'    wParam As Long\n'    lParam As Long\n'    time As Long\n'    pt As POINTAPI\n'End Type\n#End If\n", Preview);
     }
 
     [Fact]
@@ -285,7 +295,7 @@ namespace APIViewer.Tests
       Search("wm_close");
       AddToExport(0);
       ClickBox("cbxType");
-      Search("rect");
+      Search("msg");
       AddToExport(0);
       ClickBox("cbxDeclare");
       Search("sleep");
@@ -293,14 +303,14 @@ namespace APIViewer.Tests
       object[] tags = Field<ListView>("lvxExport").Items.Cast<ListViewItem>().Select(i => i.Tag).ToArray();
       APIFunction findEx = (APIFunction)tags[0], sleep = (APIFunction)tags[3];
       APIConstant close = (APIConstant)tags[1];
-      APIType rect = (APIType)tags[2];
+      APIType msg = (APIType)tags[2];
 
       Field<Button>("btnExport").PerformClick();
 
       string expected = "#If Win64\r\nPublic " + findEx.VBPtrSafe + "\r\nPublic " + sleep.VBPtrSafe + "\r\n#Else\r\n"
         + "Public " + findEx.VBPtrSafeWin32 + "\r\n" + findEx.VBDeclare.Replace("Declare", "'Public Declare ") + "\r\nPublic " + sleep.VBDeclare + "\r\n#End If\r\n"
         + "#If Win64\r\nPublic " + close.VBPtrSafe + "\r\n#Else\r\nPublic " + close.VBConst + "\r\n#End If\r\n"
-        + "#If Win64\r\n" + rect.VBPtrSafe + "\r\n#Else\r\nPublic " + rect.VBType + "\r\n#End If\r\n";
+        + "#If Win64\r\nPublic " + msg.VBPtrSafe + "\r\n#Else\r\nPublic " + msg.VBPtrSafeWin32 + "\r\n'Public " + msg.VBType.Replace("\r\n", "\r\n'") + "\r\n#End If\r\n";
       Assert.Equal(expected, Clipboard.GetText());
       Assert.Equal(expected.Replace("\r\n", "\n"), Preview);
     }
@@ -336,6 +346,7 @@ namespace APIViewer.Tests
     [Fact]
     public void ClearAsksBeforeDroppingUnexportedList()
     {
+      Assert.Null(Answer(DialogResult.No, () => Click("C&lear"))); // nothing added yet, nothing to ask
       Search("findwindow");
       AddToExport(0);
       Form ask = Answer(DialogResult.No, () => Click("C&lear"));
