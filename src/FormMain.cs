@@ -224,9 +224,8 @@ namespace APIViewer
 
     private void cmbSearch_KeyDown(object sender, KeyEventArgs e)
     {
-      // KeyValue 13 is Enter. Unlike btnSearch_Click, this path clears the lists only inside
-      // Search.
-      if (e.KeyValue == 13)//按下回车键
+      // Unlike btnSearch_Click, this path clears the lists only inside Search.
+      if (e.KeyCode == Keys.Enter)//按下回车键
       {
         Search();
       }
@@ -610,8 +609,8 @@ namespace APIViewer
 
         if (cbx86.Checked)
         {
-          if (api != null && api.VBType != null && api.VBType.Length > 0)
-            strbuilder.Append((data as APIType).VBType + "\r\n");
+          if (api.VBType != null && api.VBType.Length > 0)
+            strbuilder.Append(api.VBType + "\r\n");
         }
         if (cbx64.Checked)
         {
@@ -1011,7 +1010,7 @@ namespace APIViewer
       {
         // The second argument, false, asks that the text not stay on the clipboard after the
         // application exits. isExported is set only when this call returns normally.
-        Clipboard.SetDataObject(exportContent.ToString(), false);
+        Clipboard.SetDataObject(exportContent, false);
         isExported = true;
       }
       catch (Exception ex)
@@ -1104,8 +1103,7 @@ namespace APIViewer
 
     public DialogResult AskMessage(string msg, string caption)
     {
-      DialogResult result =MessageBoxEx.Show(this, msg, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-      return result;
+      return MessageBoxEx.Show(this, msg, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
     }
 
     /// <summary>
