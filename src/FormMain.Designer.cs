@@ -67,8 +67,8 @@ namespace APIViewer
 			this.btnDocsIndex = new DevComponents.DotNetBar.ButtonItem();
 			this.btnNetAPI = new DevComponents.DotNetBar.ButtonItem();
 			this.btnLegacyGraphics = new DevComponents.DotNetBar.ButtonItem();
-			this.buttonItem2 = new DevComponents.DotNetBar.ButtonItem();
-			this.buttonItem3 = new DevComponents.DotNetBar.ButtonItem();
+			this.btnGDI = new DevComponents.DotNetBar.ButtonItem();
+			this.btnGDIPlus = new DevComponents.DotNetBar.ButtonItem();
 			this.btnGDIPlusFlatAPI = new DevComponents.DotNetBar.ButtonItem();
 			this.btnDirectXGraphics = new DevComponents.DotNetBar.ButtonItem();
 			this.btnWebIndex = new DevComponents.DotNetBar.ButtonItem();
@@ -300,7 +300,7 @@ namespace APIViewer
 			// 
 			this.btnPublisher.Name = "btnPublisher";
 			this.btnPublisher.Text = "Publisher";
-			this.btnPublisher.Click += new System.EventHandler(this.btnPublish_Click);
+			this.btnPublisher.Click += new System.EventHandler(this.btnPublisher_Click);
 			// 
 			// btnInfoPath
 			// 
@@ -410,24 +410,24 @@ namespace APIViewer
 			// 
 			this.btnLegacyGraphics.Name = "btnLegacyGraphics";
 			this.btnLegacyGraphics.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.buttonItem2,
-            this.buttonItem3,
+            this.btnGDI,
+            this.btnGDIPlus,
             this.btnGDIPlusFlatAPI,
             this.btnDirectXGraphics});
 			this.btnLegacyGraphics.Text = "Legacy Graphics";
 			this.btnLegacyGraphics.Click += new System.EventHandler(this.btnLegacyGraphics_Click);
 			// 
-			// buttonItem2
+			// btnGDI
 			// 
-			this.buttonItem2.Name = "buttonItem2";
-			this.buttonItem2.Text = "GDI";
-			this.buttonItem2.Click += new System.EventHandler(this.btnGDI);
+			this.btnGDI.Name = "btnGDI";
+			this.btnGDI.Text = "GDI";
+			this.btnGDI.Click += new System.EventHandler(this.btnGDI_Click);
 			// 
-			// buttonItem3
+			// btnGDIPlus
 			// 
-			this.buttonItem3.Name = "buttonItem3";
-			this.buttonItem3.Text = "GDIPlus";
-			this.buttonItem3.Click += new System.EventHandler(this.btnGDIPlus);
+			this.btnGDIPlus.Name = "btnGDIPlus";
+			this.btnGDIPlus.Text = "GDIPlus";
+			this.btnGDIPlus.Click += new System.EventHandler(this.btnGDIPlus_Click);
 			// 
 			// btnGDIPlusFlatAPI
 			// 
@@ -553,7 +553,7 @@ namespace APIViewer
 			this.btnRegister.Name = "btnRegister";
 			this.btnRegister.SubItemsExpandWidth = 14;
 			this.btnRegister.Text = "&Register";
-			this.btnRegister.Click += new System.EventHandler(this.btnCopy_Click);
+			this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
 			// 
 			// btnAbout
 			// 
@@ -933,7 +933,7 @@ namespace APIViewer
 			this.Name = "FormMain";
 			this.ShowIcon = false;
 			this.Text = "API Viewer 2.0";
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.FormMain_Load);
 			this.SizeChanged += new System.EventHandler(this.FormMain_SizeChanged);
 			this.ribbonControl1.ResumeLayout(false);
 			this.ribbonControl1.PerformLayout();
@@ -991,8 +991,8 @@ namespace APIViewer
     private DevComponents.DotNetBar.ButtonItem btnPinvoke;
     private DevComponents.DotNetBar.ButtonItem btnMentalis;
     private DevComponents.DotNetBar.ButtonItem btnLegacyGraphics;
-    private DevComponents.DotNetBar.ButtonItem buttonItem2;
-    private DevComponents.DotNetBar.ButtonItem buttonItem3;
+    private DevComponents.DotNetBar.ButtonItem btnGDI;
+    private DevComponents.DotNetBar.ButtonItem btnGDIPlus;
     private DevComponents.DotNetBar.ButtonItem btnDirectXGraphics;
     private DevComponents.DotNetBar.ButtonItem btnGDIPlusFlatAPI;
     private DevComponents.DotNetBar.ButtonItem btnOfficeDevelopment;

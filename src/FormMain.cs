@@ -56,7 +56,7 @@ namespace APIViewer
     private ToolStripItem[] statusitems;
 
     /// <summary>
-    /// Written by iimplay and read by PlayMicros, so it must be set before PlayMicros runs.
+    /// Written by iimplay and read by PlayMacro, so it must be set before PlayMacro runs.
     /// </summary>
     private string macro;
     #endregion
@@ -174,12 +174,12 @@ namespace APIViewer
       this.macro += "SET !ERRORIGNORE YES \n";
       this.macro += "ONSECURITYDIALOG BUTTON = YES CONTINUE = YES \n";
 
-      // Invoke runs PlayMicros on the thread that owns the form, which lets iimplay be called from
+      // Invoke runs PlayMacro on the thread that owns the form, which lets iimplay be called from
       // another thread.
-      this.Invoke(new MethodInvoker(this.PlayMicros));
+      this.Invoke(new MethodInvoker(this.PlayMacro));
     }
 
-    private void PlayMicros()
+    private void PlayMacro()
     {
       this.iim.Play(this.macro);
     }
@@ -202,7 +202,7 @@ namespace APIViewer
     /// Seeds the search box with a sample name but does not run a search; the database opens only
     /// after the ribbon and list settings are applied.
     /// </summary>
-    private void Form1_Load(object sender, EventArgs e)
+    private void FormMain_Load(object sender, EventArgs e)
     {
       ribbonTabHome.Select();
       ribbonControl1.TitleText = "API Viewer 2.0 (by Drarivo 2019.6.10)";
@@ -1075,7 +1075,7 @@ namespace APIViewer
       }
     }
 
-    private void btnCopy_Click(object sender, EventArgs e)
+    private void btnRegister_Click(object sender, EventArgs e)
     {
       MessageBox.Show("本工具完整开放，无需注册！");
     }
@@ -1089,8 +1089,8 @@ namespace APIViewer
         contentstr = contentstr + ", Beta";
       }
       contentstr = contentstr + "\r\n";
-      Version dotnetver = WindowsVer.GetSystemVersion();
-      contentstr = contentstr + "Windows build: " + dotnetver.ToString()
+      Version windowsver = WindowsVer.GetSystemVersion();
+      contentstr = contentstr + "Windows build: " + windowsver.ToString()
         + " (.net framework: " + RAFunc.Get45PlusFromRegistry() + ")";
 
       WindowsVer.ShowShellAboutBox(this, "Windows API Viewer", contentstr, null);
@@ -1206,12 +1206,12 @@ namespace APIViewer
       GoUrl(DBInfo.DotNetAPI);
     }
 
-    private void btnGDI(object sender, EventArgs e)
+    private void btnGDI_Click(object sender, EventArgs e)
     {
       GoUrl(DBInfo.GDIUrl);
     }
 
-    private void btnGDIPlus(object sender, EventArgs e)
+    private void btnGDIPlus_Click(object sender, EventArgs e)
     {
       GoUrl(DBInfo.GDIPlusUrl);
     }
@@ -1288,7 +1288,7 @@ namespace APIViewer
       GoUrl(DBInfo.ProjectUrl);
     }
 
-    private void btnPublish_Click(object sender, EventArgs e)
+    private void btnPublisher_Click(object sender, EventArgs e)
     {
       GoUrl(DBInfo.PublisherUrl);
     }
